@@ -1,0 +1,10 @@
+namespace BL.Utility
+{
+    public enum PathDiffLevel
+    {
+        Block,
+        IshHeader,
+        Field,
+        NotFound
+    }
+}

@@ -1,0 +1,8 @@
+namespace BL.Utility
+{
+    public enum TestCategory
+    {
+        None,
+        ASTRONonDefaultPackUnpackTest
+    }
+}
