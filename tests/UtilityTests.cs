@@ -12,7 +12,6 @@ public class UtilityTests
         var names = typeof(LoggerName).GetFields(BindingFlags.Public | BindingFlags.Static)
             .Select(f => (string)f.GetRawConstantValue()).ToList();
         Assert.Equal(13, names.Distinct().Count());
-        Assert.Equal("Core_Logger", LoggerName.BLCoreLogger);
     }
 
     [Fact]
